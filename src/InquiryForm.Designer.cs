@@ -59,10 +59,28 @@ namespace 无人机指令调试
             this.btnSubCamType = new System.Windows.Forms.Button();
             this.btnVX980GetHandCorrectState = new System.Windows.Forms.Button();
             this.btnZoomPosition = new System.Windows.Forms.Button();
+            this.GH4_I = new System.Windows.Forms.TabPage();
+            this.Gimbal_I = new System.Windows.Forms.TabPage();
+            this.btnGetTime = new System.Windows.Forms.Button();
+            this.btnGetPicture = new System.Windows.Forms.Button();
+            this.btnGetRecord = new System.Windows.Forms.Button();
+            this.btnGetIris = new System.Windows.Forms.Button();
+            this.btnGetShutter = new System.Windows.Forms.Button();
+            this.btnGetExpos = new System.Windows.Forms.Button();
+            this.btnGH4AFConfig = new System.Windows.Forms.Button();
+            this.btnGH4PicFormat = new System.Windows.Forms.Button();
+            this.btnGH4CSConfig = new System.Windows.Forms.Button();
+            this.btnGetGimbalInfo = new System.Windows.Forms.Button();
+            this.btnGimbalVer = new System.Windows.Forms.Button();
+            this.btnQWGimAngleInfo = new System.Windows.Forms.Button();
+            this.btnQWGimModeInfo = new System.Windows.Forms.Button();
+            this.btnQWGimVersion = new System.Windows.Forms.Button();
             this.groupBox1.SuspendLayout();
             this.groupBox2.SuspendLayout();
             this.tabInquiry.SuspendLayout();
             this.VX980_I.SuspendLayout();
+            this.GH4_I.SuspendLayout();
+            this.Gimbal_I.SuspendLayout();
             this.SuspendLayout();
             // 
             // txtDataSent
@@ -247,6 +265,8 @@ namespace 无人机指令调试
             // tabInquiry
             // 
             this.tabInquiry.Controls.Add(this.VX980_I);
+            this.tabInquiry.Controls.Add(this.GH4_I);
+            this.tabInquiry.Controls.Add(this.Gimbal_I);
             this.tabInquiry.Location = new System.Drawing.Point(25, 391);
             this.tabInquiry.Margin = new System.Windows.Forms.Padding(4);
             this.tabInquiry.Name = "tabInquiry";
@@ -400,6 +420,196 @@ namespace 无人机指令调试
             this.btnZoomPosition.UseVisualStyleBackColor = true;
             this.btnZoomPosition.Click += new System.EventHandler(this.btnZoomPosition_Click);
             // 
+            // GH4_I
+            // 
+            this.GH4_I.Controls.Add(this.btnGetTime);
+            this.GH4_I.Controls.Add(this.btnGetPicture);
+            this.GH4_I.Controls.Add(this.btnGetRecord);
+            this.GH4_I.Controls.Add(this.btnGetIris);
+            this.GH4_I.Controls.Add(this.btnGetShutter);
+            this.GH4_I.Controls.Add(this.btnGetExpos);
+            this.GH4_I.Controls.Add(this.btnGH4AFConfig);
+            this.GH4_I.Controls.Add(this.btnGH4PicFormat);
+            this.GH4_I.Controls.Add(this.btnGH4CSConfig);
+            this.GH4_I.Location = new System.Drawing.Point(4, 25);
+            this.GH4_I.Margin = new System.Windows.Forms.Padding(4);
+            this.GH4_I.Name = "GH4_I";
+            this.GH4_I.Padding = new System.Windows.Forms.Padding(4);
+            this.GH4_I.Size = new System.Drawing.Size(701, 276);
+            this.GH4_I.TabIndex = 2;
+            this.GH4_I.Text = "GH4";
+            this.GH4_I.UseVisualStyleBackColor = true;
+            // 
+            // btnGetTime
+            // 
+            this.btnGetTime.Location = new System.Drawing.Point(20, 20);
+            this.btnGetTime.Margin = new System.Windows.Forms.Padding(4);
+            this.btnGetTime.Name = "btnGetTime";
+            this.btnGetTime.Size = new System.Drawing.Size(108, 49);
+            this.btnGetTime.TabIndex = 0;
+            this.btnGetTime.Text = "Get Time";
+            this.btnGetTime.UseVisualStyleBackColor = true;
+            this.btnGetTime.Click += new System.EventHandler(this.btnGetTime_Click);
+            // 
+            // btnGetPicture
+            // 
+            this.btnGetPicture.Location = new System.Drawing.Point(147, 20);
+            this.btnGetPicture.Margin = new System.Windows.Forms.Padding(4);
+            this.btnGetPicture.Name = "btnGetPicture";
+            this.btnGetPicture.Size = new System.Drawing.Size(108, 49);
+            this.btnGetPicture.TabIndex = 1;
+            this.btnGetPicture.Text = "Picture Info";
+            this.btnGetPicture.UseVisualStyleBackColor = true;
+            this.btnGetPicture.Click += new System.EventHandler(this.btnGetPicture_Click);
+            // 
+            // btnGetRecord
+            // 
+            this.btnGetRecord.Location = new System.Drawing.Point(268, 20);
+            this.btnGetRecord.Margin = new System.Windows.Forms.Padding(4);
+            this.btnGetRecord.Name = "btnGetRecord";
+            this.btnGetRecord.Size = new System.Drawing.Size(108, 49);
+            this.btnGetRecord.TabIndex = 2;
+            this.btnGetRecord.Text = "Record Info";
+            this.btnGetRecord.UseVisualStyleBackColor = true;
+            this.btnGetRecord.Click += new System.EventHandler(this.btnGetRecord_Click);
+            // 
+            // btnGetIris
+            // 
+            this.btnGetIris.Location = new System.Drawing.Point(399, 20);
+            this.btnGetIris.Margin = new System.Windows.Forms.Padding(4);
+            this.btnGetIris.Name = "btnGetIris";
+            this.btnGetIris.Size = new System.Drawing.Size(108, 49);
+            this.btnGetIris.TabIndex = 3;
+            this.btnGetIris.Text = "Iris Info";
+            this.btnGetIris.UseVisualStyleBackColor = true;
+            this.btnGetIris.Click += new System.EventHandler(this.btnGetIris_Click);
+            // 
+            // btnGetShutter
+            // 
+            this.btnGetShutter.Location = new System.Drawing.Point(531, 20);
+            this.btnGetShutter.Margin = new System.Windows.Forms.Padding(4);
+            this.btnGetShutter.Name = "btnGetShutter";
+            this.btnGetShutter.Size = new System.Drawing.Size(108, 49);
+            this.btnGetShutter.TabIndex = 4;
+            this.btnGetShutter.Text = "Shutter Info";
+            this.btnGetShutter.UseVisualStyleBackColor = true;
+            this.btnGetShutter.Click += new System.EventHandler(this.btnGetShutter_Click);
+            // 
+            // btnGetExpos
+            // 
+            this.btnGetExpos.Location = new System.Drawing.Point(20, 81);
+            this.btnGetExpos.Margin = new System.Windows.Forms.Padding(4);
+            this.btnGetExpos.Name = "btnGetExpos";
+            this.btnGetExpos.Size = new System.Drawing.Size(108, 49);
+            this.btnGetExpos.TabIndex = 5;
+            this.btnGetExpos.Text = "Exposure Info";
+            this.btnGetExpos.UseVisualStyleBackColor = true;
+            this.btnGetExpos.Click += new System.EventHandler(this.btnGetExpos_Click);
+            // 
+            // btnGH4AFConfig
+            // 
+            this.btnGH4AFConfig.Location = new System.Drawing.Point(147, 81);
+            this.btnGH4AFConfig.Margin = new System.Windows.Forms.Padding(4);
+            this.btnGH4AFConfig.Name = "btnGH4AFConfig";
+            this.btnGH4AFConfig.Size = new System.Drawing.Size(108, 49);
+            this.btnGH4AFConfig.TabIndex = 6;
+            this.btnGH4AFConfig.Text = "AF Setting";
+            this.btnGH4AFConfig.UseVisualStyleBackColor = true;
+            this.btnGH4AFConfig.Click += new System.EventHandler(this.btnGH4AFConfig_Click);
+            // 
+            // btnGH4PicFormat
+            // 
+            this.btnGH4PicFormat.Location = new System.Drawing.Point(268, 81);
+            this.btnGH4PicFormat.Margin = new System.Windows.Forms.Padding(4);
+            this.btnGH4PicFormat.Name = "btnGH4PicFormat";
+            this.btnGH4PicFormat.Size = new System.Drawing.Size(108, 49);
+            this.btnGH4PicFormat.TabIndex = 7;
+            this.btnGH4PicFormat.Text = "Pic Format";
+            this.btnGH4PicFormat.UseVisualStyleBackColor = true;
+            this.btnGH4PicFormat.Click += new System.EventHandler(this.btnGH4PicFormat_Click);
+            // 
+            // btnGH4CSConfig
+            // 
+            this.btnGH4CSConfig.Location = new System.Drawing.Point(399, 81);
+            this.btnGH4CSConfig.Margin = new System.Windows.Forms.Padding(4);
+            this.btnGH4CSConfig.Name = "btnGH4CSConfig";
+            this.btnGH4CSConfig.Size = new System.Drawing.Size(108, 49);
+            this.btnGH4CSConfig.TabIndex = 8;
+            this.btnGH4CSConfig.Text = "CS Config";
+            this.btnGH4CSConfig.UseVisualStyleBackColor = true;
+            this.btnGH4CSConfig.Click += new System.EventHandler(this.btnGH4CSConfig_Click);
+            // 
+            // Gimbal_I
+            // 
+            this.Gimbal_I.Controls.Add(this.btnGetGimbalInfo);
+            this.Gimbal_I.Controls.Add(this.btnGimbalVer);
+            this.Gimbal_I.Controls.Add(this.btnQWGimAngleInfo);
+            this.Gimbal_I.Controls.Add(this.btnQWGimModeInfo);
+            this.Gimbal_I.Controls.Add(this.btnQWGimVersion);
+            this.Gimbal_I.Location = new System.Drawing.Point(4, 25);
+            this.Gimbal_I.Margin = new System.Windows.Forms.Padding(4);
+            this.Gimbal_I.Name = "Gimbal_I";
+            this.Gimbal_I.Padding = new System.Windows.Forms.Padding(4);
+            this.Gimbal_I.Size = new System.Drawing.Size(701, 276);
+            this.Gimbal_I.TabIndex = 3;
+            this.Gimbal_I.Text = "Gimbal";
+            this.Gimbal_I.UseVisualStyleBackColor = true;
+            // 
+            // btnGetGimbalInfo
+            // 
+            this.btnGetGimbalInfo.Location = new System.Drawing.Point(20, 20);
+            this.btnGetGimbalInfo.Margin = new System.Windows.Forms.Padding(4);
+            this.btnGetGimbalInfo.Name = "btnGetGimbalInfo";
+            this.btnGetGimbalInfo.Size = new System.Drawing.Size(108, 49);
+            this.btnGetGimbalInfo.TabIndex = 0;
+            this.btnGetGimbalInfo.Text = "Gimbal Information";
+            this.btnGetGimbalInfo.UseVisualStyleBackColor = true;
+            this.btnGetGimbalInfo.Click += new System.EventHandler(this.btnGetGimbalInfo_Click);
+            // 
+            // btnGimbalVer
+            // 
+            this.btnGimbalVer.Location = new System.Drawing.Point(147, 20);
+            this.btnGimbalVer.Margin = new System.Windows.Forms.Padding(4);
+            this.btnGimbalVer.Name = "btnGimbalVer";
+            this.btnGimbalVer.Size = new System.Drawing.Size(108, 49);
+            this.btnGimbalVer.TabIndex = 1;
+            this.btnGimbalVer.Text = "GimbalIF Version";
+            this.btnGimbalVer.UseVisualStyleBackColor = true;
+            this.btnGimbalVer.Click += new System.EventHandler(this.btnGimbalVer_Click);
+            // 
+            // btnQWGimAngleInfo
+            // 
+            this.btnQWGimAngleInfo.Location = new System.Drawing.Point(268, 20);
+            this.btnQWGimAngleInfo.Margin = new System.Windows.Forms.Padding(4);
+            this.btnQWGimAngleInfo.Name = "btnQWGimAngleInfo";
+            this.btnQWGimAngleInfo.Size = new System.Drawing.Size(108, 49);
+            this.btnQWGimAngleInfo.TabIndex = 2;
+            this.btnQWGimAngleInfo.Text = "CW Angle Information";
+            this.btnQWGimAngleInfo.UseVisualStyleBackColor = true;
+            this.btnQWGimAngleInfo.Click += new System.EventHandler(this.btnQWGimAngleInfo_Click);
+            // 
+            // btnQWGimModeInfo
+            // 
+            this.btnQWGimModeInfo.Location = new System.Drawing.Point(399, 20);
+            this.btnQWGimModeInfo.Margin = new System.Windows.Forms.Padding(4);
+            this.btnQWGimModeInfo.Name = "btnQWGimModeInfo";
+            this.btnQWGimModeInfo.Size = new System.Drawing.Size(108, 49);
+            this.btnQWGimModeInfo.TabIndex = 3;
+            this.btnQWGimModeInfo.Text = "CE Mode Information";
+            this.btnQWGimModeInfo.UseVisualStyleBackColor = true;
+            this.btnQWGimModeInfo.Click += new System.EventHandler(this.btnQWGimModeInfo_Click);
+            // 
+            // btnQWGimVersion
+            // 
+            this.btnQWGimVersion.Location = new System.Drawing.Point(531, 20);
+            this.btnQWGimVersion.Margin = new System.Windows.Forms.Padding(4);
+            this.btnQWGimVersion.Name = "btnQWGimVersion";
+            this.btnQWGimVersion.Size = new System.Drawing.Size(108, 49);
+            this.btnQWGimVersion.TabIndex = 4;
+            this.btnQWGimVersion.Text = "CE Version";
+            this.btnQWGimVersion.UseVisualStyleBackColor = true;
+            this.btnQWGimVersion.Click += new System.EventHandler(this.btnQWGimVersion_Click);
+            // 
             // InquiryForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 15F);
@@ -422,6 +632,8 @@ namespace 无人机指令调试
             this.tabInquiry.ResumeLayout(false);
             this.VX980_I.ResumeLayout(false);
             this.VX980_I.PerformLayout();
+            this.GH4_I.ResumeLayout(false);
+            this.Gimbal_I.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }
@@ -455,5 +667,21 @@ namespace 无人机指令调试
         private Label label1;
         private Button btnPsutCordXY;
         private Button btnSubCamType;
+        private TabPage GH4_I;
+        private TabPage Gimbal_I;
+        private Button btnGetTime;
+        private Button btnGetPicture;
+        private Button btnGetRecord;
+        private Button btnGetIris;
+        private Button btnGetShutter;
+        private Button btnGetExpos;
+        private Button btnGH4AFConfig;
+        private Button btnGH4PicFormat;
+        private Button btnGH4CSConfig;
+        private Button btnGetGimbalInfo;
+        private Button btnGimbalVer;
+        private Button btnQWGimAngleInfo;
+        private Button btnQWGimModeInfo;
+        private Button btnQWGimVersion;
     }
 }
