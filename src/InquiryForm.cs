@@ -147,7 +147,7 @@ namespace 无人机指令调试
 
         private void btnGH4CSConfig_Click(object sender, EventArgs e)
         {
-            commandMsg = "55aaf10A0A";
+            commandMsg = "55aaf10a0a";
             txtDataSent.Text = funcCheck("55AAF1010A0000");
             funcInquiry(txtDataSent.Text);
             txtResult.AppendText("\r\n******* GH4 CS Config *******\r\n");
@@ -548,12 +548,8 @@ namespace 无人机指令调试
                                 #endregion
                             default: txtResult.AppendText("Inquriry Command Not Support!\r\n"); break;
                         }     
-                        }
-
-                        // Reached for every matched prefix, including incomplete frames that
-                        // failed the length check, so a separator can appear before the decoded
-                        // result.
                         txtResult.AppendText("******************************\r\n\r\n");
+                        }
                 }
                 catch
                 {
