@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace 无人机指令调试
@@ -185,18 +186,18 @@ namespace 无人机指令调试
 
         /// <summary>
         /// The mask byte marks which fields the camera should apply. IRIS alone is 04, SS alone is
-        /// 08 and WB alone is 10. IRIS+WB gives 14 and SS+WB gives 18, while IRIS+SS gives 0B and
-        /// all three give 1B. The three text fields are always sent, checked or not.
+        /// 08 and WB alone is 10. IRIS+WB gives 14, SS+WB gives 18, IRIS+SS gives 0C and all
+        /// three give 1C. The three text fields are always sent, checked or not.
         /// </summary>
         private void btnIAset_Click(object sender, EventArgs e)
         {
             string strCommand1 = "00";
-            // The checks short-circuit, so only the fields that are ticked get parsed. One ticked
-            // field with valid input is enough to enter this branch. Text that is not hex makes
-            // Convert.ToInt32 throw FormatException, which is not caught here.
-            if ((cboxIRIS.Checked && IrisInputCheck())
-                || (cboxSS.Checked && SSInputCheck())
-                || (cboxWB.Checked && WBInputCheck()))
+            // At least one box must be ticked and every ticked field must pass its check. The
+            // checks short-circuit, so only the fields that are ticked get parsed.
+            if ((cboxIRIS.Checked || cboxSS.Checked || cboxWB.Checked)
+                && (!cboxIRIS.Checked || IrisInputCheck())
+                && (!cboxSS.Checked || SSInputCheck())
+                && (!cboxWB.Checked || WBInputCheck()))
             {
                 if (cboxIRIS.Checked && !cboxSS.Checked && !cboxWB.Checked)
                 {
@@ -204,11 +205,11 @@ namespace 无人机指令调试
                 }
                 if (cboxIRIS.Checked && cboxSS.Checked && !cboxWB.Checked)
                 {
-                    strCommand1 = "0B";
+                    strCommand1 = "0C";
                 }
                 if (cboxIRIS.Checked && cboxSS.Checked && cboxWB.Checked)
                 {
-                    strCommand1 = "1B";
+                    strCommand1 = "1C";
                 }
                 if (!cboxIRIS.Checked && cboxSS.Checked && !cboxWB.Checked)
                 {
@@ -239,13 +240,13 @@ namespace 无人机指令调试
             }
         }
         /// <summary>
-        /// IRIS is valid in 0x04..0x1D inclusive. Empty or non-hex text throws instead of returning
-        /// false.
+        /// IRIS is valid in 0x04..0x1D inclusive. Empty or non-hex text is not valid.
         /// </summary>
         private Boolean IrisInputCheck()
         {
             Boolean numBool = false;
-            if (0x4 <= Convert.ToInt32(txtIRIS.Text, 16) && Convert.ToInt32(txtIRIS.Text, 16) <= 0x1D)
+            int value;
+            if (int.TryParse(txtIRIS.Text, NumberStyles.AllowHexSpecifier, null, out value) && 0x4 <= value && value <= 0x1D)
             {
                 numBool = true;
             }
@@ -258,7 +259,8 @@ namespace 无人机指令调试
         private Boolean SSInputCheck()
         {
             Boolean numBool = false;
-            if (0x01 <= Convert.ToInt32(txtSS.Text, 16) && Convert.ToInt32(txtSS.Text, 16) <= 0x12)
+            int value;
+            if (int.TryParse(txtSS.Text, NumberStyles.AllowHexSpecifier, null, out value) && 0x01 <= value && value <= 0x12)
             {
                 numBool = true;
             }
@@ -272,7 +274,8 @@ namespace 无人机指令调试
         private Boolean WBInputCheck()
         {
             Boolean numBool = false;
-            if (2 <= Convert.ToInt32(txtWB.Text, 16) && Convert.ToInt32(txtWB.Text, 16) <= 0xD)
+            int value;
+            if (int.TryParse(txtWB.Text, NumberStyles.AllowHexSpecifier, null, out value) && 2 <= value && value <= 0xD)
             {
                 numBool = true;
             }
