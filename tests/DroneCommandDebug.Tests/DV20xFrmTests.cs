@@ -100,13 +100,27 @@ namespace DroneCommandDebug.Tests
         }
 
         [Fact]
-        public void AllSetSendsTheMaskOfTheTickedBox()
+        public void AllSetSendsTheMaskOfTheTickedBoxes()
         {
             Click(dv, "rbtIAManual");
             sent.Clear();
-            Find<CheckBox>(dv, "cboxIRIS").Checked = true;
-            Click(dv, "btnIAset");
-            Assert.Equal(new[] { "55AA1D0404120A030143" }, sent);
+            foreach (string box in new[] { "cboxIRIS", "cboxSS", "cboxWB" })
+            {
+                Find<CheckBox>(dv, box).Checked = true;
+                Click(dv, "btnIAset");
+            }
+            Assert.Equal(new[] { "55AA1D0404120A030143", "55AA1D040C120A03014B", "55AA1D041C120A03015B" }, sent);
+        }
+
+        [Fact]
+        public void StepButtonOnNonHexTextSendsNothing()
+        {
+            Click(dv, "rbtIAManual");
+            sent.Clear();
+            Find<TextBox>(dv, "txtSS").Text = "zz";
+            Click(dv, "btnSSup");
+            Assert.Empty(sent);
+            Assert.Equal("zz", Find<TextBox>(dv, "txtSS").Text);
         }
 
         [Fact]
