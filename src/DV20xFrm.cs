@@ -229,9 +229,9 @@ namespace 无人机指令调试
                 }
 
                 // The body is 55AA1D04, then the mask, then IRIS, SS and WB as two hex digits
-                // each, then 0000. With the defaults and only IRIS ticked this is
-                // "55AA1D0404120A030000".
-                string strCommand = funcCheck("55AA1D04" + strCommand1 + txtIRIS.Text + txtSS.Text + txtWB.Text + "0000");
+                // each (a single digit gets a leading 0), then 0000. With the defaults and only
+                // IRIS ticked this is "55AA1D0404120A030000".
+                string strCommand = funcCheck("55AA1D04" + strCommand1 + txtIRIS.Text.PadLeft(2, '0') + txtSS.Text.PadLeft(2, '0') + txtWB.Text.PadLeft(2, '0') + "0000");
                 funcInquiry(strCommand);
             }
             else
@@ -305,9 +305,9 @@ namespace 无人机指令调试
                     txtIRIS.Text = ss;
                 }
 
-                // SS and WB go out as whatever text they currently hold, and they are not
+                // SS and WB go out as the text they hold, padded to two digits, and they are not
                 // validated here.
-                string strCommand = funcCheck("55AA1D04" + "04" + txtIRIS.Text + txtSS.Text + txtWB.Text + "0000");
+                string strCommand = funcCheck("55AA1D04" + "04" + txtIRIS.Text.PadLeft(2, '0') + txtSS.Text.PadLeft(2, '0') + txtWB.Text.PadLeft(2, '0') + "0000");
                 funcInquiry(strCommand);
             }
         }
@@ -327,7 +327,7 @@ namespace 无人机指令调试
                     txtIRIS.Text = ss;
                 }
 
-                string strCommand = funcCheck("55AA1D04" + "04" + txtIRIS.Text + txtSS.Text + txtWB.Text + "0000");
+                string strCommand = funcCheck("55AA1D04" + "04" + txtIRIS.Text.PadLeft(2, '0') + txtSS.Text.PadLeft(2, '0') + txtWB.Text.PadLeft(2, '0') + "0000");
                 funcInquiry(strCommand);
             }
         }
@@ -350,7 +350,7 @@ namespace 无人机指令调试
                 }
 
               
-                string strCommand = funcCheck("55AA1D04" + "08" + txtIRIS.Text + txtSS.Text + txtWB.Text + "0000");
+                string strCommand = funcCheck("55AA1D04" + "08" + txtIRIS.Text.PadLeft(2, '0') + txtSS.Text.PadLeft(2, '0') + txtWB.Text.PadLeft(2, '0') + "0000");
                 funcInquiry(strCommand);
             }
         }
@@ -370,7 +370,7 @@ namespace 无人机指令调试
                     txtSS.Text = ss;
                 }
 
-                string strCommand = funcCheck("55AA1D04" + "08" + txtIRIS.Text + txtSS.Text + txtWB.Text + "0000");
+                string strCommand = funcCheck("55AA1D04" + "08" + txtIRIS.Text.PadLeft(2, '0') + txtSS.Text.PadLeft(2, '0') + txtWB.Text.PadLeft(2, '0') + "0000");
                 funcInquiry(strCommand);
             }
         }
@@ -392,7 +392,7 @@ namespace 无人机指令调试
                     txtWB.Text = ss;
                 }
 
-                string strCommand = funcCheck("55AA1D04" + "10" + txtIRIS.Text + txtSS.Text + txtWB.Text + "0000");
+                string strCommand = funcCheck("55AA1D04" + "10" + txtIRIS.Text.PadLeft(2, '0') + txtSS.Text.PadLeft(2, '0') + txtWB.Text.PadLeft(2, '0') + "0000");
                 funcInquiry(strCommand);
             }
         }
@@ -412,7 +412,7 @@ namespace 无人机指令调试
                     txtWB.Text = ss;
                 }
 
-                string strCommand = funcCheck("55AA1D04" + "10" + txtIRIS.Text + txtSS.Text + txtWB.Text + "0000");
+                string strCommand = funcCheck("55AA1D04" + "10" + txtIRIS.Text.PadLeft(2, '0') + txtSS.Text.PadLeft(2, '0') + txtWB.Text.PadLeft(2, '0') + "0000");
                 funcInquiry(strCommand);
             }
         }

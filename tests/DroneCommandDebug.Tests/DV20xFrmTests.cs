@@ -109,7 +109,9 @@ namespace DroneCommandDebug.Tests
                 Find<CheckBox>(dv, box).Checked = true;
                 Click(dv, "btnIAset");
             }
-            Assert.Equal(new[] { "55AA1D0404120A030143", "55AA1D040C120A03014B", "55AA1D041C120A03015B" }, sent);
+            Find<TextBox>(dv, "txtSS").Text = "A";
+            Click(dv, "btnIAset");
+            Assert.Equal(new[] { "55AA1D0404120A030143", "55AA1D040C120A03014B", "55AA1D041C120A03015B", "55AA1D041C120A03015B" }, sent);
         }
 
         [Fact]
@@ -129,6 +131,7 @@ namespace DroneCommandDebug.Tests
             Click(dv, "rbtIAManual");
             sent.Clear();
             Find<TextBox>(dv, "txtIRIS").Text = "1D";
+            Find<TextBox>(dv, "txtWB").Text = "3";
             ClickAll("btnIRISup", "btnSSdown", "btnWBup");
             Assert.Equal("1D", Find<TextBox>(dv, "txtIRIS").Text);
             Assert.Equal(new[] { "55AA1D04041D0A03014E", "55AA1D04081D09030151", "55AA1D04101D0904015A" }, sent);
