@@ -520,6 +520,29 @@ namespace 无人机指令调试
                                     // converted to decimal.
                                     txtResult.AppendText("Gimbal FW Version(0x):" + msg.Substring(index + 10, 2) + "." + msg.Substring(index + 12, 2) + "." + msg.Substring(index + 14, 2) + "." + msg.Substring(index + 16, 2) + "\r\n");
                                 break;
+                            //CW angle information
+                            case 0xD6:
+                                txtResult.AppendText("CW Angle Info Return is OK! \r\nCode: " + msg.Substring(index, length - index) + "\r\n");
+                                txtResult.AppendText("CW Angle Info(0x): " + msg.Substring(index + 10, 16) + "\r\n");
+                                break;
+                            //CE mode information
+                            case 0xD7:
+                                txtResult.AppendText("CE Mode Info Return is OK! \r\nCode: " + msg.Substring(index, length - index) + "\r\n");
+                                txtResult.AppendText("CE Mode Info(0x): " + msg.Substring(index + 10, 16) + "\r\n");
+                                break;
+                            //CE version
+                            case 0xD5:
+                                txtResult.AppendText("CE Version Return is OK! \r\nCode: " + msg.Substring(index, length - index) + "\r\n");
+                                txtResult.AppendText("CE Version(0x):"
+                                    + msg.Substring(index + 10, 2) + "."
+                                    + msg.Substring(index + 12, 2) + "."
+                                    + msg.Substring(index + 14, 2) + "."
+                                    + msg.Substring(index + 16, 2) + "."
+                                    + msg.Substring(index + 18, 2) + "."
+                                    + msg.Substring(index + 20, 2) + "."
+                                    + msg.Substring(index + 22, 2) + "."
+                                    + msg.Substring(index + 24, 2) + "\r\n");
+                                break;
 
                             //version
                             case 0xFE:
