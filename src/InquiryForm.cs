@@ -530,21 +530,8 @@ namespace 无人机指令调试
                                 txtResult.AppendText("CE Mode Info Return is OK! \r\nCode: " + msg.Substring(index, length - index) + "\r\n");
                                 txtResult.AppendText("CE Mode Info(0x): " + msg.Substring(index + 10, 16) + "\r\n");
                                 break;
-                            //CE version
+                            //version (0xD5 is the CE version, in the same layout)
                             case 0xD5:
-                                txtResult.AppendText("CE Version Return is OK! \r\nCode: " + msg.Substring(index, length - index) + "\r\n");
-                                txtResult.AppendText("CE Version(0x):"
-                                    + msg.Substring(index + 10, 2) + "."
-                                    + msg.Substring(index + 12, 2) + "."
-                                    + msg.Substring(index + 14, 2) + "."
-                                    + msg.Substring(index + 16, 2) + "."
-                                    + msg.Substring(index + 18, 2) + "."
-                                    + msg.Substring(index + 20, 2) + "."
-                                    + msg.Substring(index + 22, 2) + "."
-                                    + msg.Substring(index + 24, 2) + "\r\n");
-                                break;
-
-                            //version
                             case 0xFE:
                                 txtResult.AppendText("Version Return is OK! \r\nCode: " + msg.Substring(index, length - index) + "\r\n");
                                 txtResult.AppendText("Version(0x):" 

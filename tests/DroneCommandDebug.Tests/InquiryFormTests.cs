@@ -50,7 +50,7 @@ namespace DroneCommandDebug.Tests
         [InlineData("Gimbal_I", "btnGimbalVer", "55AAF301D202C5", "**** GimbalIF Version ****", "55 aa f3 05 d2 01 00 02 03 02 cf ", "Gimbal FW Version(0x):01.00.02.03\r\n")]
         [InlineData("Gimbal_I", "btnQWGimAngleInfo", "55AAF301D602C9", "***** CW Angle Information *****", "55 aa f3 09 d6 04 00 fc 00 00 00 00 00 03 d1 ", "CW Angle Info(0x): 0400fc0000000000\r\n")]
         [InlineData("Gimbal_I", "btnQWGimModeInfo", "55AAF301D702CA", "***** CE Mode Information *****", "55 aa f3 09 d7 00 01 00 00 00 00 00 00 02 d3 ", "CE Mode Info(0x): 0001000000000000\r\n")]
-        [InlineData("Gimbal_I", "btnQWGimVersion", "55AAF301D502C8", "***** CE Version *****", "55 aa f3 09 d5 01 00 00 05 00 00 00 00 02 d6 ", "CE Version(0x):01.00.00.05.00.00.00.00\r\n")]
+        [InlineData("Gimbal_I", "btnQWGimVersion", "55AAF301D502C8", "***** CE Version *****", "55 aa f3 09 d5 01 00 00 05 00 00 00 00 02 d6 ", "Version(0x):01.00.00.05.00.00.00.00\r\n")]
         public void QueryOnEachTabSendsItsFrameAndDecodesTheReply(string tab, string button, string frame, string header, string reply, string decoded)
         {
             Find<TabControl>(inquiry, "tabInquiry").SelectedTab = Find<TabPage>(inquiry, tab);
