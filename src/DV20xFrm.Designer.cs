@@ -50,7 +50,7 @@ namespace 无人机指令调试
             this.btnSSdown = new System.Windows.Forms.Button();
             this.btnIRISdown = new System.Windows.Forms.Button();
             this.btnIRISup = new System.Windows.Forms.Button();
-            this.rbtIAAuto = new System.Windows.Forms.GroupBox();
+            this.gboxIAMode = new System.Windows.Forms.GroupBox();
             this.rbtIAManual = new System.Windows.Forms.RadioButton();
             this.rbtIAAutoset = new System.Windows.Forms.RadioButton();
             this.groupBox10 = new System.Windows.Forms.GroupBox();
@@ -73,7 +73,7 @@ namespace 无人机指令调试
             this.groupBox3.SuspendLayout();
             this.groupBox4.SuspendLayout();
             this.gboxIAmanual.SuspendLayout();
-            this.rbtIAAuto.SuspendLayout();
+            this.gboxIAMode.SuspendLayout();
             this.groupBox10.SuspendLayout();
             this.groupBox5.SuspendLayout();
             this.groupBox6.SuspendLayout();
@@ -367,7 +367,7 @@ namespace 无人机指令调试
             // groupBox4
             // 
             this.groupBox4.Controls.Add(this.gboxIAmanual);
-            this.groupBox4.Controls.Add(this.rbtIAAuto);
+            this.groupBox4.Controls.Add(this.gboxIAMode);
             this.groupBox4.Location = new System.Drawing.Point(279, 12);
             this.groupBox4.Name = "groupBox4";
             this.groupBox4.Size = new System.Drawing.Size(289, 194);
@@ -467,15 +467,15 @@ namespace 无人机指令调试
             this.btnIRISup.UseVisualStyleBackColor = true;
             this.btnIRISup.Click += new System.EventHandler(this.btnIRISup_Click);
             // 
-            // rbtIAAuto
+            // gboxIAMode
             // 
-            this.rbtIAAuto.Controls.Add(this.rbtIAManual);
-            this.rbtIAAuto.Controls.Add(this.rbtIAAutoset);
-            this.rbtIAAuto.Location = new System.Drawing.Point(18, 11);
-            this.rbtIAAuto.Name = "rbtIAAuto";
-            this.rbtIAAuto.Size = new System.Drawing.Size(176, 41);
-            this.rbtIAAuto.TabIndex = 15;
-            this.rbtIAAuto.TabStop = false;
+            this.gboxIAMode.Controls.Add(this.rbtIAManual);
+            this.gboxIAMode.Controls.Add(this.rbtIAAutoset);
+            this.gboxIAMode.Location = new System.Drawing.Point(18, 11);
+            this.gboxIAMode.Name = "gboxIAMode";
+            this.gboxIAMode.Size = new System.Drawing.Size(176, 41);
+            this.gboxIAMode.TabIndex = 15;
+            this.gboxIAMode.TabStop = false;
             // 
             // rbtIAManual
             // 
@@ -702,8 +702,8 @@ namespace 无人机指令调试
             this.groupBox4.ResumeLayout(false);
             this.gboxIAmanual.ResumeLayout(false);
             this.gboxIAmanual.PerformLayout();
-            this.rbtIAAuto.ResumeLayout(false);
-            this.rbtIAAuto.PerformLayout();
+            this.gboxIAMode.ResumeLayout(false);
+            this.gboxIAMode.PerformLayout();
             this.groupBox10.ResumeLayout(false);
             this.groupBox5.ResumeLayout(false);
             this.groupBox5.PerformLayout();
@@ -741,7 +741,7 @@ namespace 无人机指令调试
         private System.Windows.Forms.CheckBox cboxIRIS;
         private System.Windows.Forms.TextBox txtIRIS;
         private System.Windows.Forms.GroupBox groupBox4;
-        private System.Windows.Forms.GroupBox rbtIAAuto;
+        private System.Windows.Forms.GroupBox gboxIAMode;
         private System.Windows.Forms.RadioButton rbtIAManual;
         private System.Windows.Forms.RadioButton rbtIAAutoset;
         private System.Windows.Forms.Button btnIRISup;
