@@ -191,7 +191,7 @@ namespace 无人机指令调试
         /// </summary>
         private void btnIAset_Click(object sender, EventArgs e)
         {
-            string strCommand1 = "00";
+            string mask = "00";
             // At least one box must be ticked and every ticked field must pass its check. The
             // checks short-circuit, so only the fields that are ticked get parsed.
             if ((cboxIRIS.Checked || cboxSS.Checked || cboxWB.Checked)
@@ -201,37 +201,37 @@ namespace 无人机指令调试
             {
                 if (cboxIRIS.Checked && !cboxSS.Checked && !cboxWB.Checked)
                 {
-                    strCommand1 = "04";
+                    mask = "04";
                 }
                 if (cboxIRIS.Checked && cboxSS.Checked && !cboxWB.Checked)
                 {
-                    strCommand1 = "0C";
+                    mask = "0C";
                 }
                 if (cboxIRIS.Checked && cboxSS.Checked && cboxWB.Checked)
                 {
-                    strCommand1 = "1C";
+                    mask = "1C";
                 }
                 if (!cboxIRIS.Checked && cboxSS.Checked && !cboxWB.Checked)
                 {
-                    strCommand1 = "08";
+                    mask = "08";
                 }
                 if (!cboxIRIS.Checked && cboxSS.Checked && cboxWB.Checked)
                 {
-                    strCommand1 = "18";
+                    mask = "18";
                 }
                 if (!cboxIRIS.Checked && !cboxSS.Checked && cboxWB.Checked)
                 {
-                    strCommand1 = "10";
+                    mask = "10";
                 }
                 if (cboxIRIS.Checked && !cboxSS.Checked && cboxWB.Checked)
                 {
-                    strCommand1 = "14";
+                    mask = "14";
                 }
 
                 // The body is 55AA1D04, then the mask, then IRIS, SS and WB as two hex digits
                 // each (a single digit gets a leading 0), then 0000. With the defaults and only
                 // IRIS ticked this is "55AA1D0404120A030000".
-                string strCommand = funcCheck("55AA1D04" + strCommand1 + txtIRIS.Text.PadLeft(2, '0') + txtSS.Text.PadLeft(2, '0') + txtWB.Text.PadLeft(2, '0') + "0000");
+                string strCommand = funcCheck("55AA1D04" + mask + txtIRIS.Text.PadLeft(2, '0') + txtSS.Text.PadLeft(2, '0') + txtWB.Text.PadLeft(2, '0') + "0000");
                 funcInquiry(strCommand);
             }
             else
