@@ -289,7 +289,7 @@ namespace 无人机指令调试
         /// </summary>
         private void btnIRISup_Click(object sender, EventArgs e)
         {
-            string ss = txtIRIS.Text;
+            string oldText = txtIRIS.Text;
             if (IrisInputCheck())
             {
                 // Convert.ToString with base 16 returns lowercase hex with no padding. For
@@ -302,7 +302,7 @@ namespace 无人机指令调试
                 }
                 if (!IrisInputCheck())
                 {
-                    txtIRIS.Text = ss;
+                    txtIRIS.Text = oldText;
                 }
 
                 // SS and WB go out as the text they hold, padded to two digits, and they are not
@@ -314,7 +314,7 @@ namespace 无人机指令调试
 
         private void btnIRISdown_Click(object sender, EventArgs e)
         {
-            string ss = txtIRIS.Text;
+            string oldText = txtIRIS.Text;
             if (IrisInputCheck())
             {
                 txtIRIS.Text = Convert.ToString(Convert.ToInt32(txtIRIS.Text, 16) - 1, 16);
@@ -324,7 +324,7 @@ namespace 无人机指令调试
                 }
                 if (!IrisInputCheck())
                 {
-                    txtIRIS.Text = ss;
+                    txtIRIS.Text = oldText;
                 }
 
                 string strCommand = funcCheck("55AA1D04" + "04" + txtIRIS.Text.PadLeft(2, '0') + txtSS.Text.PadLeft(2, '0') + txtWB.Text.PadLeft(2, '0') + "0000");
@@ -336,7 +336,7 @@ namespace 无人机指令调试
         /// </summary>
         private void btnSSup_Click(object sender, EventArgs e)
         {
-            string ss = txtSS.Text;
+            string oldText = txtSS.Text;
             if (SSInputCheck())
             {
                 txtSS.Text = Convert.ToString(Convert.ToInt32(txtSS.Text, 16) + 1, 16);
@@ -346,7 +346,7 @@ namespace 无人机指令调试
                 }
                 if (!SSInputCheck())
                 {
-                    txtSS.Text = ss;
+                    txtSS.Text = oldText;
                 }
 
               
@@ -357,7 +357,7 @@ namespace 无人机指令调试
 
         private void btnSSdown_Click(object sender, EventArgs e)
         {
-            string ss = txtSS.Text;
+            string oldText = txtSS.Text;
             if (SSInputCheck())
             {
                 txtSS.Text = Convert.ToString(Convert.ToInt32(txtSS.Text, 16) - 1, 16);
@@ -367,7 +367,7 @@ namespace 无人机指令调试
                 }
                 if (!SSInputCheck())
                 {
-                    txtSS.Text = ss;
+                    txtSS.Text = oldText;
                 }
 
                 string strCommand = funcCheck("55AA1D04" + "08" + txtIRIS.Text.PadLeft(2, '0') + txtSS.Text.PadLeft(2, '0') + txtWB.Text.PadLeft(2, '0') + "0000");
@@ -379,7 +379,7 @@ namespace 无人机指令调试
         /// </summary>
         private void btnWBup_Click(object sender, EventArgs e)
         {
-            string ss = txtWB.Text;
+            string oldText = txtWB.Text;
             if (WBInputCheck())
             {
                 txtWB.Text = Convert.ToString(Convert.ToInt32(txtWB.Text, 16) + 1, 16);
@@ -389,7 +389,7 @@ namespace 无人机指令调试
                 }
                 if (!WBInputCheck())
                 {
-                    txtWB.Text = ss;
+                    txtWB.Text = oldText;
                 }
 
                 string strCommand = funcCheck("55AA1D04" + "10" + txtIRIS.Text.PadLeft(2, '0') + txtSS.Text.PadLeft(2, '0') + txtWB.Text.PadLeft(2, '0') + "0000");
@@ -399,7 +399,7 @@ namespace 无人机指令调试
 
         private void btnWBdown_Click(object sender, EventArgs e)
         {
-            string ss = txtWB.Text;
+            string oldText = txtWB.Text;
             if (WBInputCheck())
             {
                 txtWB.Text = Convert.ToString(Convert.ToInt32(txtWB.Text, 16) - 1, 16);
@@ -409,7 +409,7 @@ namespace 无人机指令调试
                 }
                 if (!WBInputCheck())
                 {
-                    txtWB.Text = ss;
+                    txtWB.Text = oldText;
                 }
 
                 string strCommand = funcCheck("55AA1D04" + "10" + txtIRIS.Text.PadLeft(2, '0') + txtSS.Text.PadLeft(2, '0') + txtWB.Text.PadLeft(2, '0') + "0000");
