@@ -244,13 +244,13 @@ namespace 无人机指令调试
         /// </summary>
         private Boolean IrisInputCheck()
         {
-            Boolean numBool = false;
+            Boolean valid = false;
             int value;
             if (int.TryParse(txtIRIS.Text, NumberStyles.AllowHexSpecifier, null, out value) && 0x4 <= value && value <= 0x1D)
             {
-                numBool = true;
+                valid = true;
             }
-            return numBool;
+            return valid;
         }
 
         /// <summary>
@@ -258,14 +258,14 @@ namespace 无人机指令调试
         /// </summary>
         private Boolean SSInputCheck()
         {
-            Boolean numBool = false;
+            Boolean valid = false;
             int value;
             if (int.TryParse(txtSS.Text, NumberStyles.AllowHexSpecifier, null, out value) && 0x01 <= value && value <= 0x12)
             {
-                numBool = true;
+                valid = true;
             }
 
-            return numBool;
+            return valid;
         }
 
         /// <summary>
@@ -273,13 +273,13 @@ namespace 无人机指令调试
         /// </summary>
         private Boolean WBInputCheck()
         {
-            Boolean numBool = false;
+            Boolean valid = false;
             int value;
             if (int.TryParse(txtWB.Text, NumberStyles.AllowHexSpecifier, null, out value) && 2 <= value && value <= 0xD)
             {
-                numBool = true;
+                valid = true;
             }
-            return numBool;
+            return valid;
         }
 
         /// <summary>
