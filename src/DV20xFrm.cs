@@ -68,18 +68,18 @@ namespace 无人机指令调试
         }
 
         /// <summary>
-        /// numTemp stays 0 until the first click on the record-mode radio. That first click sends
-        /// nothing, and every later click sends the record-mode command.
+        /// recModeClicked stays 0 until the first click on the record-mode radio. That first click
+        /// sends nothing, and every later click sends the record-mode command.
         /// </summary>
-        int numTemp = 0;
+        int recModeClicked = 0;
         private void rbtRecMode_Click(object sender, EventArgs e)
         {
-            if (numTemp > 0)
+            if (recModeClicked > 0)
             {
                 string strCommand = funcCheck("55AA1B0202000000");
                 funcInquiry(strCommand);
             }
-            numTemp = 1;
+            recModeClicked = 1;
             
         }
 
